@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace WpfAppgroup
+{
+    public partial class App : Application
+    {
+    }
+}
